@@ -1,4 +1,3 @@
-using System;
 namespace mpmodswp_
 {
 	public class mpmodswpaceffadl: Ramco.VW.RT.Web.Core.IILBO ,Ramco.VW.RT.Web.Core.IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut

@@ -7,8 +7,6 @@ using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
 
-using System.Reflection.Emit;
-
 
 
 namespace mpmodswp_

@@ -7,8 +7,6 @@ using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
 using System.Xml;
 using Ramco.VW.RT.State;
-using System.Collections;
-using System.Web.SessionState;
 
 #endregion
 
